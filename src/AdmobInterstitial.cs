@@ -18,6 +18,7 @@ public class AdmobInterstitial : MonoBehaviour
 
         s_Controller = this;
         // Awake runs before any Update, so jo exists before it is polled each frame.
+        jo?.Dispose();
         jo = new AndroidJavaObject("com.example.googleplayplugin.playads");
         jo.Call("playintads", InterUnit_Id);
     }

@@ -23,4 +23,6 @@ public class AndroidJavaObject
         Console.WriteLine(methodName + "()");
         return (T)(object)requested;
     }
+
+    public void Dispose() { }
 }
